@@ -7,6 +7,7 @@ namespace MIVOTOR.Tests
 {
     public class FrmStudentTests
     {
+        private static readonly string[] Polja = { "txtIme", "txtPrezime", "txtSmer", "txtBroj", "txtGodinaUpisa" };
         private const string Ana = "Ana Jovic RN-12/2020", Marko = "Marko Markovic RI-7/2021";
         private readonly frmStudent form;
 
@@ -34,10 +35,58 @@ namespace MIVOTOR.Tests
             }
         }
 
+        private void Izaberi(int indeks)
+        {
+            ((ListBox)form.Controls["lstSpisak"]).SelectedIndex = indeks;
+        }
+
+        private void Klikni(string dugme)
+        {
+            ((Button)form.Controls[dugme]).PerformClick();
+        }
+
         [Fact]
         public void ListsTheStudentsOfTheDatabase()
         {
             ProveriSpisak(Ana, Marko);
+        }
+
+        [Fact]
+        public void PickingAStudentFillsTheFieldsAndNoviEmptiesThem()
+        {
+            Izaberi(1);
+            Assert.Equal(new[] { "Marko", "Markovic", "RI", "7", "2021" }, Polja.Select(p => form.Controls[p].Text));
+            Klikni("btnNovi");
+            Assert.All(Polja, p => Assert.Equal("", form.Controls[p].Text));
+        }
+
+        [Fact]
+        public void UnesiSavesANewStudent()
+        {
+            var vrednosti = new[] { "Jelena", "Ilic", "SI", "3", "2022" };
+            for (var i = 0; i < Polja.Length; i++)
+            {
+                form.Controls[Polja[i]].Text = vrednosti[i];
+            }
+            Klikni("btnUnesi");
+            ProveriSpisak(Ana, Marko, "Jelena Ilic SI-3/2022");
+        }
+
+        [Fact]
+        public void IzmeniSavesTheFieldsIntoThePickedStudent()
+        {
+            Izaberi(1);
+            form.Controls["txtBroj"].Text = "8";
+            Klikni("btnIzmeni");
+            ProveriSpisak(Ana, "Marko Markovic RI-8/2021");
+        }
+
+        [Fact]
+        public void ObrisiDeletesThePickedStudent()
+        {
+            Izaberi(0);
+            Klikni("btnObrisi");
+            ProveriSpisak(Marko);
         }
     }
 }

@@ -187,7 +187,7 @@ namespace MIVOTOR.Frome
             btnObrisi.Name = "btnObrisi";
             btnObrisi.Size = new System.Drawing.Size(203, 23);
             btnObrisi.TabIndex = 13;
-            btnObrisi.Text = "btnObrisi";
+            btnObrisi.Text = "Obrisi";
             btnObrisi.UseVisualStyleBackColor = true;
             // 
             // lstSpisak
