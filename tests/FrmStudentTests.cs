@@ -88,5 +88,13 @@ namespace MIVOTOR.Tests
             Klikni("btnObrisi");
             ProveriSpisak(Marko);
         }
+
+        [Fact]
+        public void ClosingTheFormDisposesItsContext()
+        {
+            var ana = (student)((ListBox)form.Controls["lstSpisak"]).Items[0];
+            form.Close();
+            Assert.Throws<System.ObjectDisposedException>(() => ana.zapisniks);
+        }
     }
 }

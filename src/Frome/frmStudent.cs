@@ -27,6 +27,7 @@ namespace MIVOTOR.Frome
             btnUnesi.Click += BtnUnesi_Click;
             btnIzmeni.Click += BtnIzmeni_Click;
             btnObrisi.Click += BtnObrisi_Click;
+            Disposed += (sender, e) => db.Dispose();
         }
         private void LstSpisak_SelectedIndexChanged(object sender, EventArgs e)
         {
