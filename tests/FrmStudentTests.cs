@@ -82,11 +82,14 @@ namespace MIVOTOR.Tests
         }
 
         [Fact]
-        public void ObrisiDeletesThePickedStudent()
+        public void ObrisiDeletesThePickedStudentAndPicksTheNext()
         {
+            Izaberi(1);
+            Klikni("btnUnesi");
             Izaberi(0);
             Klikni("btnObrisi");
-            ProveriSpisak(Marko);
+            Klikni("btnIzmeni");
+            ProveriSpisak(Marko, Marko);
         }
 
         [Fact]

@@ -68,6 +68,7 @@ namespace MIVOTOR.Frome
             db.students.Remove((student)lstSpisak.SelectedItem);
             db.SaveChanges();
             _bsStudenti.RemoveCurrent();
+            lstSpisak.SelectedIndex = _bsStudenti.Position;
         }
         private void PrepisiPolja(student student)
         {
