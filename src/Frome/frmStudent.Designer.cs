@@ -23,38 +23,23 @@ namespace MIVOTOR.Frome
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-
         /// Clean up any resources being used.
-
         /// </summary>
-
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-
         protected override void Dispose(bool disposing)
-
         {
-
             if (disposing && (components != null))
-
             {
-
                 components.Dispose();
-
             }
-
             base.Dispose(disposing);
-
         }
 
         #region Windows Form Designer generated code
         /// <summary>
-
         /// Required method for Designer support - do not modify
-
         /// the contents of this method with the code editor.
-
         /// </summary>
-
         private void InitializeComponent()
         {
             label1 = new System.Windows.Forms.Label();
